@@ -1,6 +1,6 @@
 namespace AccessUtils
 {
-    public class Oids
+    public partial class Oids
     {        
         public static string oidFunctionsaccesstrackAppVehicles { get { return "6ed1555a-481d-41e7-aee1-a5eea3c4b441"; } }        
         public static string oidFunctionsaccesstrackAppTrailer { get { return "6ed1555a-481d-41e7-aee1-a5eea3c4b442"; } }        
