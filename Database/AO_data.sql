@@ -1,0 +1,1 @@
+-- Country data for Angola: none yet, as nothing in the code reads it.

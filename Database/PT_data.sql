@@ -1,0 +1,1 @@
+-- Country data for Portugal: none yet, as nothing in the code reads it.

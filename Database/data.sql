@@ -1,0 +1,1 @@
+INSERT INTO DBVersion (version, app) VALUES ('1.0.0', 'access');

@@ -1,0 +1,1 @@
+-- Schema updates after the first version: none yet.
