@@ -115,8 +115,9 @@ namespace SqlServer
                     }
                 }
             }
-            catch (IOException)
+            catch (Exception)
             {
+                // the client went away, or sent what the stand-in can't read: the connection ends
             }
             finally
             {
