@@ -290,9 +290,9 @@ namespace SqlServer
             match = CreateDatabase.Match(sql);
             if (match.Success)
             {
-                using (SqliteCommand command = Command(database, "INSERT INTO sys.databases (name) VALUES (@name)", new List<SqliteParameter>()))
+                List<SqliteParameter> name = new List<SqliteParameter> { new SqliteParameter("@name", match.Groups[1].Value.Replace("]]", "]")) };
+                using (SqliteCommand command = Command(database, "INSERT INTO sys.databases (name) VALUES (@name)", name))
                 {
-                    command.Parameters.Add(new SqliteParameter("@name", match.Groups[1].Value.Replace("]]", "]")));
                     command.ExecuteNonQuery();
                 }
                 answer.Done(0, 0);
