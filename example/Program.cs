@@ -24,7 +24,12 @@ namespace Example
             string connection = "Data Source=" + args[0] + ";Initial Catalog=" + args[1] + ";User ID=sa;Password=example";
             string repository = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
 
-            Console.WriteLine("TestSqlConnection: " + UtilsDatabase.TestSqlConnection(master));
+            bool connected = UtilsDatabase.TestSqlConnection(master);
+            Console.WriteLine("TestSqlConnection: " + connected);
+            if (!connected)
+            {
+                return 1;
+            }
             Console.WriteLine("CheckDatabaseExists: " + UtilsDatabase.CheckDatabaseExists(master, args[1]));
             Console.WriteLine("CreateDatabase: " + UtilsDatabase.CreateDatabase(master, args[1]));
             for (int option = 0; option <= 3; option++)
