@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Microsoft.ApplicationBlocks.Data;
 
@@ -141,7 +142,8 @@ namespace AccessUtils
                 }
                 else if (script.StartsWith("USE "))
                 {
-                    script = script.Remove(0, script.IndexOf("IF")); // Remove USE DATABASE
+                    int start = script.IndexOf("IF");
+                    script = script.Remove(0, start >= 0 ? start : script.IndexOf('\n') + 1); // Remove USE DATABASE
                 }
             }
             catch (Exception ex)
@@ -158,7 +160,7 @@ namespace AccessUtils
 
                 for (int i = 0; i < scripts.Length; i++)
                 {
-                    if (scripts[i] != string.Empty && scripts[i] != "\r\n" && !scripts[i].StartsWith("--"))
+                    if (scripts[i] != string.Empty && scripts[i] != "\r\n" && scripts[i].Split('\n').Any(line => line.Trim() != string.Empty && !line.Trim().StartsWith("--")))
                     {
                         try
                         {

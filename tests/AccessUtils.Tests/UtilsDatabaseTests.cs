@@ -99,7 +99,7 @@ namespace AccessUtils.Tests
         public void RunScriptsSplitsOnGoSkipsCommentsAndReplacesTheDatabaseName()
         {
             string connection = NewDatabase("Replaced");
-            Assert.Equal(1, RunUpdateScript("-- a note\r\nnot sql GO UPDATE DBVersion SET version = 'DB_NAME' WHERE app = 'access' GO INSERT INTO Accounts (Oid, Name) VALUES ('1', 'one')", "Replaced"));
+            Assert.Equal(1, RunUpdateScript("-- a note GO -- the version\r\nUPDATE DBVersion SET version = 'DB_NAME' WHERE app = 'access' GO INSERT INTO Accounts (Oid, Name) VALUES ('1', 'one')", "Replaced"));
             Assert.Equal("Replaced", UtilsDatabase.GetDatabaseVersion(connection));
             Assert.Equal(1, UtilsDatabase.GetCloudClients(connection));
         }
