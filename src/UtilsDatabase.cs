@@ -76,7 +76,7 @@ namespace AccessUtils
             {
                 using (SqlConnection connection = new SqlConnection(masterConnection))
                 {
-                    var result = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteScalar(connection, System.Data.CommandType.Text, sql,
+                    Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteScalar(connection, System.Data.CommandType.Text, sql,
                         new SqlParameter("@database", (object)database ?? DBNull.Value));
                 }
             }
@@ -202,7 +202,7 @@ namespace AccessUtils
             {
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
-                    var result = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteScalar(connection, System.Data.CommandType.Text, sql,
+                    Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteScalar(connection, System.Data.CommandType.Text, sql,
                         new SqlParameter("@version", version ?? string.Empty));
                 }
             }
